@@ -9,7 +9,7 @@ namespace SVX_Gadget
     public partial class MainWindow : Window
     {
         private int bgColorIndex = PropertyDialog.BG_LIGHT_METAL;
-        private int crustorIndex = PropertyDialog.CRUSTER_NORMAL;
+        private int clusterIndex = PropertyDialog.CLUSTER_NORMAL;
         private Brush backgroundBrush = Brushes.Black;
 
         public MainWindow()
@@ -39,13 +39,13 @@ namespace SVX_Gadget
 
         private void mi_properties_Click(object sender, RoutedEventArgs e)
         {
-            PropertyDialog dlg = new PropertyDialog(bgColorIndex, crustorIndex, backgroundBrush);
+            PropertyDialog dlg = new PropertyDialog(bgColorIndex, clusterIndex, backgroundBrush);
             dlg.Owner = this;
             dlg.ShowDialog();
             if (!dlg.bCanceled)
             {
                 bgColorIndex = dlg.bgColorIndex;
-                crustorIndex = dlg.crustorIndex;
+                clusterIndex = dlg.clusterIndex;
                 backgroundBrush = dlg.backgroundBrush;
                 ApplyBackground();
             }

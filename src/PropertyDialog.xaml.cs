@@ -24,10 +24,10 @@ namespace SVX_Gadget
         public int bgColorIndex;
         private string[] bgColorStr = new string[] { "Light Metal", "Dark Metal", "Solid" };
 
-        public const int CRUSTER_NORMAL = 0;
-        public const int CRUSTER_NIGHT = 1;
-        public int crustorIndex;
-        private string[] crusterStr = new string[] { "Normal" };
+        public const int CLUSTER_NORMAL = 0;
+        public const int CLUSTER_NIGHT = 1;
+        public int clusterIndex;
+        private string[] clusterStr = new string[] { "Normal" };
 
         public Brush backgroundBrush;
         /// <summary>
@@ -61,7 +61,7 @@ namespace SVX_Gadget
         /// </summary>
         public int[] extMeterUpdate = new int[] { UPDATE_SLOW, UPDATE_SLOW, UPDATE_MID, UPDATE_MID, UPDATE_SLOW, UPDATE_SLOW };
 
-        public PropertyDialog(int bgColorIndex, int crustorIndex, Brush br)
+        public PropertyDialog(int bgColorIndex, int clusterIndex, Brush br)
         {
             InitializeComponent();
 
@@ -91,14 +91,14 @@ namespace SVX_Gadget
             cb_bg_color.SelectedIndex = bgColorIndex;
 
             cb_cluster.Items.Clear();
-            for (int i = 0; i < crusterStr.Length; i++)
+            for (int i = 0; i < clusterStr.Length; i++)
             {
-                cb_cluster.Items.Add(crusterStr[i]);
+                cb_cluster.Items.Add(clusterStr[i]);
             }
             // Clamped to the last entry because only one cluster style is listed. For example,
-            // CRUSTER_NIGHT (1) becomes 0 (Normal). The assignment also sets crustorIndex through
+            // CLUSTER_NIGHT (1) becomes 0 (Normal). The assignment also sets clusterIndex through
             // cb_cluster_SelectionChanged.
-            cb_cluster.SelectedIndex = Math.Min(crustorIndex, crusterStr.Length-1);
+            cb_cluster.SelectedIndex = Math.Min(clusterIndex, clusterStr.Length-1);
 
             cb_ext_meter1.Items.Clear();
             cb_ext_meter2.Items.Clear();
@@ -208,7 +208,7 @@ namespace SVX_Gadget
 
         private void cb_cluster_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            crustorIndex = cb_cluster.SelectedIndex;
+            clusterIndex = cb_cluster.SelectedIndex;
         }
 
         private void btn_user_color_Click(object sender, RoutedEventArgs e)

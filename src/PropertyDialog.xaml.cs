@@ -220,11 +220,10 @@ namespace SVX_Gadget
                 WpfBrushEditor be = new WpfBrushEditor();
                 be.SelectedBrush = backgroundBrush;
                 be.OwnerWindow = this;
-                bool? b = be.ShowDialog();
 
                 // The brush is replaced only when the editor returns true. Cancel or a closed
                 // editor leaves both the field and the button unchanged.
-                if(b == true)
+                if(be.ShowDialog() == true)
                 {
                     btn_user_color.Background = be.SelectedBrush;
                     // An exception anywhere in this block is caught below, leaving the previous
